@@ -5,6 +5,18 @@ using System.Windows;
 namespace DocumentOprations.Views
 {
     /// <summary>
+    /// Interaction logic for ProgramMainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+            Preview.ObjectForScripting = new PreviewScriptBridge(this);
+        }
+    }
+
+    /// <summary>
     /// COM-visible so preview scripts can reach this object through the host window.
     /// </summary>
     [ComVisible(true)]
